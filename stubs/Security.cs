@@ -185,6 +185,7 @@ namespace GeneXus.Security.API
 	public class SdtAuthenticationOpenIDConnectSDT { }
 	public class SdtAuthenticationSaml20UserRolesSDT { }
 	public class SdtAuthenticationTypeSaml20SDT { }
+	public class SdtHelperSDT { }
 	public class SdtOpenIDConnectConfigurationSDT { }
 	public class SdtPropertyFilterSDT { }
 	public class SdtRepositoryCreateNewSDT { }
