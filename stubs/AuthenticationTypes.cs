@@ -32,30 +32,36 @@ namespace GeneXus.Security
 		public List<GAMDescription> Descriptions { get; set; } = new List<GAMDescription>();
 	}
 
-	/// <summary>Adds or replaces, and removes, properties by Id in a list of them.</summary>
+	/// <summary>
+	/// Adds or replaces, and removes, properties by Id in a list of them, when the errors given
+	/// are none; answers whether there are still none.
+	/// </summary>
 	internal static class PropertyList
 	{
-		internal static void Set(List<GAMPropertySimple> properties, GAMPropertySimple property)
+		internal static bool Set(List<GAMPropertySimple> properties, GAMPropertySimple property, List<GAMError> errors)
 		{
-			int index = properties.FindIndex(p => p.Id == property.Id);
-			if (index < 0)
+			if (errors.Count == 0)
 			{
-				properties.Add(property);
+				int index = properties.FindIndex(p => p.Id == property.Id);
+				if (index < 0)
+				{
+					properties.Add(property);
+				}
+				else
+				{
+					properties[index] = property;
+				}
 			}
-			else
-			{
-				properties[index] = property;
-			}
+			return errors.Count == 0;
 		}
 
 		internal static bool Remove(List<GAMPropertySimple> properties, string id, List<GAMError> errors)
 		{
-			if (!string.IsNullOrEmpty(id) && properties.RemoveAll(p => p.Id == id) > 0)
+			if (errors.Count == 0 && (string.IsNullOrEmpty(id) || properties.RemoveAll(p => p.Id == id) == 0))
 			{
-				return true;
+				errors.Add(new GAMError(3, $"No property with id '{id}' is set."));
 			}
-			errors.Add(new GAMError(3, $"No property with id '{id}' is set."));
-			return false;
+			return errors.Count == 0;
 		}
 	}
 
@@ -87,17 +93,13 @@ namespace GeneXus.Security
 		public bool SetProperty(string authenticationTypeName, GAMPropertySimple property, out List<GAMError> errors)
 		{
 			errors = Repository.ErrorsUnlessSaved(authenticationTypeName);
-			if (errors.Count == 0)
-			{
-				PropertyList.Set(ResponseRoleProperties, property);
-			}
-			return errors.Count == 0;
+			return PropertyList.Set(ResponseRoleProperties, property, errors);
 		}
 
 		public bool RemoveProperty(string authenticationTypeName, string propertyId, out List<GAMError> errors)
 		{
 			errors = Repository.ErrorsUnlessSaved(authenticationTypeName);
-			return errors.Count == 0 && PropertyList.Remove(ResponseRoleProperties, propertyId, errors);
+			return PropertyList.Remove(ResponseRoleProperties, propertyId, errors);
 		}
 	}
 
@@ -224,8 +226,7 @@ namespace GeneXus.Security
 		public bool SetUserInfoProperty(GAMPropertySimple property, out List<GAMError> errors)
 		{
 			errors = new List<GAMError>();
-			PropertyList.Set(Oauth20.UserInfo.ResponseUserProperties, property);
-			return true;
+			return PropertyList.Set(Oauth20.UserInfo.ResponseUserProperties, property, errors);
 		}
 
 		public bool RemoveUserInfoProperty(string propertyId, out List<GAMError> errors)
@@ -248,8 +249,7 @@ namespace GeneXus.Security
 		public bool SetUserInfoProperty(GAMPropertySimple property, out List<GAMError> errors)
 		{
 			errors = new List<GAMError>();
-			PropertyList.Set(Saml20.UserInfo.ResponseUserProperties, property);
-			return true;
+			return PropertyList.Set(Saml20.UserInfo.ResponseUserProperties, property, errors);
 		}
 
 		public bool RemoveUserInfoProperty(string propertyId, out List<GAMError> errors)

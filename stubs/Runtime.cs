@@ -31,7 +31,6 @@ namespace GeneXus.Utils
 		object ExternalInstance { get; set; }
 	}
 
-	[Serializable]
 	public abstract class GxUserType
 	{
 		protected IGxContext context;
