@@ -33,8 +33,9 @@ namespace GeneXus.Security
 	}
 
 	/// <summary>
-	/// Adds or replaces, and removes, properties by Id in a list of them, when the errors given
-	/// are none; answers whether there are still none.
+	/// Adds or replaces (a copy, so that the caller's property can be used again), and removes,
+	/// properties by Id in a list of them, when the errors given are none; answers whether there
+	/// are still none.
 	/// </summary>
 	internal static class PropertyList
 	{
@@ -43,6 +44,7 @@ namespace GeneXus.Security
 			if (errors.Count == 0)
 			{
 				int index = properties.FindIndex(p => p.Id == property.Id);
+				property = new GAMPropertySimple(null) { Id = property.Id, Value = property.Value };
 				if (index < 0)
 				{
 					properties.Add(property);
@@ -209,6 +211,19 @@ namespace GeneXus.Security
 			if (errors.Count == 0)
 			{
 				emailTexts[(emailType, language, authenticationTypeName)] = (subject, body);
+			}
+		}
+
+		/// <summary>Deletes the saved type and, with it, the e-mail texts kept for its name.</summary>
+		public override void Delete()
+		{
+			base.Delete();
+			foreach (var key in emailTexts.Keys)
+			{
+				if (Success() && key.Item3 == Name)
+				{
+					emailTexts.TryRemove(key, out _);
+				}
 			}
 		}
 	}

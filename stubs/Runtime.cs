@@ -11,10 +11,10 @@ namespace GeneXus.Application
 		string BaseUrl { get; }
 	}
 
-	/// <summary>The running application's context; it holds the application's base URL.</summary>
+	/// <summary>The running application's context; it holds the application's base URL, if it has one.</summary>
 	public class GxContext : IGxContext
 	{
-		public string BaseUrl { get; set; }
+		public string BaseUrl { get; set; } = "";
 	}
 }
 

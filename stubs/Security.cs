@@ -30,8 +30,10 @@ namespace GeneXus.Security
 			return JsonConvert.SerializeObject(this);
 		}
 
+		/// <summary>Reads the object's values from JSON; on malformed text, keeps the values it had.</summary>
 		public bool FromJsonString(string json)
 		{
+			string before = ToJsonString();
 			try
 			{
 				JsonConvert.PopulateObject(json, this, readSettings);
@@ -39,6 +41,7 @@ namespace GeneXus.Security
 			}
 			catch (JsonException)
 			{
+				JsonConvert.PopulateObject(before, this, readSettings);
 				return false;
 			}
 		}
@@ -74,13 +77,17 @@ namespace GeneXus.Security
 		public void Save()
 		{
 			lastErrors = Repository.ErrorsUnlessNamed(Key);
+			if (lastErrors.Count == 0 && Repository.Saved.TryGetValue(Key, out var copy) && copy.Type != GetType())
+			{
+				lastErrors.Add(new GAMError(6, $"The name '{Key}' is taken by another authentication type."));
+			}
 			if (lastErrors.Count == 0)
 			{
 				Repository.Saved[Key] = (GetType(), ToJsonString());
 			}
 		}
 
-		public void Delete()
+		public virtual void Delete()
 		{
 			lastErrors = Repository.ErrorsUnlessSaved(Key, GetType());
 			if (lastErrors.Count == 0)

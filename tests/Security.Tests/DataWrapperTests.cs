@@ -267,6 +267,7 @@ namespace Security.Tests
 			connection.gxTpr_Name = "kept";
 
 			Assert.False(connection.fromjsonstring("not json"));
+			Assert.False(connection.fromjsonstring("{\"Name\":\"changed\",\"Repository\":"));
 			Assert.False(new SdtGAMOpenIDConnectConfiguration(context).fromjsonstring("{\"Issuer\":"));
 			Assert.Equal("kept", connection.gxTpr_Name);
 		}

@@ -48,6 +48,7 @@ namespace Security.Tests
 		{
 			Assert.Equal("http://localhost:8080/store/", helper.getcurrentapplicationbaseurl());
 			Assert.Equal("http://localhost:8080/store/home.aspx", helper.composecurrentapplicationurl("home.aspx"));
+			Assert.Equal("/home.aspx", new SdtGAMHelper(new GxContext()).composecurrentapplicationurl("home.aspx"));
 			Assert.Contains("8", helper.getpasswordrequirementtext());
 			Assert.Equal("C#", helper.getgeneratorlanguage());
 		}
