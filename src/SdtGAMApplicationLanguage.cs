@@ -45,12 +45,12 @@ namespace GeneXus.Programs.briberio
 
       public string tostring( )
       {
-         if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+         if ( BribeRio_GAMApplicationLanguage_externalReference == null )
          {
             BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
          }
          string intValue = "" ;
-         intValue = ((object)BribeRio_GAMApplicationLanguage_externalReference).ToString();
+         intValue = BribeRio_GAMApplicationLanguage_externalReference.ToString();
          return intValue ;
       }
 
@@ -60,7 +60,7 @@ namespace GeneXus.Programs.briberio
       /// </summary>
       public string tojsonstring( )
       {
-         if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+         if ( BribeRio_GAMApplicationLanguage_externalReference == null )
          {
             BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
          }
@@ -74,7 +74,7 @@ namespace GeneXus.Programs.briberio
       /// </summary>
       public bool fromjsonstring(string  gxTp_Json )
       {
-         if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+         if ( BribeRio_GAMApplicationLanguage_externalReference == null )
          {
             BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
          }
@@ -90,18 +90,18 @@ namespace GeneXus.Programs.briberio
       public bool gxTpr_Online
       {
          get {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            return ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Online ;
+            return BribeRio_GAMApplicationLanguage_externalReference.Online ;
          }
          set {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Online = value;
+            BribeRio_GAMApplicationLanguage_externalReference.Online = value;
             SetDirty("Online");
          }
 
@@ -114,18 +114,18 @@ namespace GeneXus.Programs.briberio
       public string gxTpr_Culture
       {
          get {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            return ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Culture ;
+            return BribeRio_GAMApplicationLanguage_externalReference.Culture ;
          }
          set {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Culture = value;
+            BribeRio_GAMApplicationLanguage_externalReference.Culture = value;
             SetDirty("Culture");
          }
 
@@ -137,18 +137,18 @@ namespace GeneXus.Programs.briberio
       public string gxTpr_Name
       {
          get {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            return ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Name ;
+            return BribeRio_GAMApplicationLanguage_externalReference.Name ;
          }
          set {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Name = value;
+            BribeRio_GAMApplicationLanguage_externalReference.Name = value;
             SetDirty("Name");
          }
 
@@ -157,18 +157,18 @@ namespace GeneXus.Programs.briberio
       public string gxTpr_Description
       {
          get {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            return ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Description ;
+            return BribeRio_GAMApplicationLanguage_externalReference.Description ;
          }
          set {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }
-            ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference).Description = value;
+            BribeRio_GAMApplicationLanguage_externalReference.Description = value;
             SetDirty("Description");
          }
 
@@ -181,7 +181,7 @@ namespace GeneXus.Programs.briberio
       public  Object ExternalInstance
       {
          get {
-            if ( ((GeneXus.Security.GAMApplicationLanguage)BribeRio_GAMApplicationLanguage_externalReference) == null )
+            if ( BribeRio_GAMApplicationLanguage_externalReference == null )
             {
                BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
             }

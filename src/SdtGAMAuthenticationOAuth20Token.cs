@@ -59,7 +59,7 @@ namespace GeneXus.Programs.briberio
 				BribeRio_GAMAuthenticationOAuth20Token_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20Token(context);
 			}
 			string s = "";
-			s = ((GeneXus.Security.GAMAuthenticationOAuth20Token)BribeRio_GAMAuthenticationOAuth20Token_externalReference).ToString();
+			s = BribeRio_GAMAuthenticationOAuth20Token_externalReference.ToString();
 			return s;
 		}
 
@@ -74,7 +74,7 @@ namespace GeneXus.Programs.briberio
 				BribeRio_GAMAuthenticationOAuth20Token_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20Token(context);
 			}
 			string s = "";
-			s = ((GeneXus.Security.GAMAuthenticationOAuth20Token)BribeRio_GAMAuthenticationOAuth20Token_externalReference).ToJsonString();
+			s = BribeRio_GAMAuthenticationOAuth20Token_externalReference.ToJsonString();
 			return s;
 		}
 
@@ -91,7 +91,7 @@ namespace GeneXus.Programs.briberio
 			bool s = false;
 			// A false result is passed straight to the caller. It is not turned into an exception
 			// or logged here.
-			s = ((GeneXus.Security.GAMAuthenticationOAuth20Token)BribeRio_GAMAuthenticationOAuth20Token_externalReference).FromJsonString(gxTp_Json);
+			s = BribeRio_GAMAuthenticationOAuth20Token_externalReference.FromJsonString(gxTp_Json);
 			return s;
 		}
 

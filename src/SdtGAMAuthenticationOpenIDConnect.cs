@@ -58,12 +58,12 @@ namespace GeneXus.Programs.briberio
       /// </summary>
       public string tostring( )
       {
-         if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+         if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
          {
             BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
          }
          string intValue = "" ;
-         intValue = ((object)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).ToString();
+         intValue = BribeRio_GAMAuthenticationOpenIDConnect_externalReference.ToString();
          return intValue ;
       }
 
@@ -73,7 +73,7 @@ namespace GeneXus.Programs.briberio
       /// </summary>
       public string tojsonstring( )
       {
-         if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+         if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
          {
             BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
          }
@@ -88,7 +88,7 @@ namespace GeneXus.Programs.briberio
       /// </summary>
       public bool fromjsonstring(string  gxTp_Json )
       {
-         if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+         if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
          {
             BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
          }
@@ -104,18 +104,18 @@ namespace GeneXus.Programs.briberio
       public bool gxTpr_Enable
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            return ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).Enable ;
+            return BribeRio_GAMAuthenticationOpenIDConnect_externalReference.Enable ;
          }
          set {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).Enable = value;
+            BribeRio_GAMAuthenticationOpenIDConnect_externalReference.Enable = value;
             // Called after the write. If the inner setter throws, the field is not marked dirty.
             SetDirty("Enable");
          }
@@ -129,18 +129,18 @@ namespace GeneXus.Programs.briberio
       public bool gxTpr_Valididtoken
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            return ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).ValidIDToken ;
+            return BribeRio_GAMAuthenticationOpenIDConnect_externalReference.ValidIDToken ;
          }
          set {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).ValidIDToken = value;
+            BribeRio_GAMAuthenticationOpenIDConnect_externalReference.ValidIDToken = value;
             SetDirty("Valididtoken");
          }
 
@@ -152,18 +152,18 @@ namespace GeneXus.Programs.briberio
       public string gxTpr_Certificatepathfilename
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            return ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).CertificatePathFileName ;
+            return BribeRio_GAMAuthenticationOpenIDConnect_externalReference.CertificatePathFileName ;
          }
          set {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).CertificatePathFileName = value;
+            BribeRio_GAMAuthenticationOpenIDConnect_externalReference.CertificatePathFileName = value;
             SetDirty("Certificatepathfilename");
          }
 
@@ -175,18 +175,18 @@ namespace GeneXus.Programs.briberio
       public string gxTpr_Issuerurl
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            return ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).IssuerURL ;
+            return BribeRio_GAMAuthenticationOpenIDConnect_externalReference.IssuerURL ;
          }
          set {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).IssuerURL = value;
+            BribeRio_GAMAuthenticationOpenIDConnect_externalReference.IssuerURL = value;
             SetDirty("Issuerurl");
          }
 
@@ -199,18 +199,18 @@ namespace GeneXus.Programs.briberio
       public bool gxTpr_Allowonlyuseremailverified
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            return ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).AllowOnlyUserEmailVerified ;
+            return BribeRio_GAMAuthenticationOpenIDConnect_externalReference.AllowOnlyUserEmailVerified ;
          }
          set {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).AllowOnlyUserEmailVerified = value;
+            BribeRio_GAMAuthenticationOpenIDConnect_externalReference.AllowOnlyUserEmailVerified = value;
             SetDirty("Allowonlyuseremailverified");
          }
 
@@ -223,18 +223,18 @@ namespace GeneXus.Programs.briberio
       public string gxTpr_Discoveryurl
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            return ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).DiscoveryURL ;
+            return BribeRio_GAMAuthenticationOpenIDConnect_externalReference.DiscoveryURL ;
          }
          set {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }
-            ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).DiscoveryURL = value;
+            BribeRio_GAMAuthenticationOpenIDConnect_externalReference.DiscoveryURL = value;
             SetDirty("Discoveryurl");
          }
 
@@ -248,7 +248,7 @@ namespace GeneXus.Programs.briberio
       public  Object ExternalInstance
       {
          get {
-            if ( ((GeneXus.Security.GAMAuthenticationOpenIDConnect)BribeRio_GAMAuthenticationOpenIDConnect_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationOpenIDConnect_externalReference == null )
             {
                BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
             }

@@ -50,7 +50,7 @@ namespace GeneXus.Programs.briberio {
          // Every member creates the wrapped library object on first use, with whatever context
          // holds at that moment. After the parameterless constructor that is the base type's
          // value, not one passed in.
-         if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+         if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
          {
             BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
          }
@@ -61,7 +61,7 @@ namespace GeneXus.Programs.briberio {
 
       public string tojsonstring( )
       {
-         if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+         if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
          {
             BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
          }
@@ -76,7 +76,7 @@ namespace GeneXus.Programs.briberio {
       /// </summary>
       public bool fromjsonstring( string gxTp_Json )
       {
-         if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+         if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
          {
             BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
          }
@@ -88,7 +88,7 @@ namespace GeneXus.Programs.briberio {
       public string gxTpr_Name
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -96,7 +96,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -111,7 +111,7 @@ namespace GeneXus.Programs.briberio {
       public bool gxTpr_Isenable
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -119,7 +119,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -132,7 +132,7 @@ namespace GeneXus.Programs.briberio {
       public string gxTpr_Description
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -140,7 +140,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -153,7 +153,7 @@ namespace GeneXus.Programs.briberio {
       public string gxTpr_Impersonate
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -161,7 +161,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -174,7 +174,7 @@ namespace GeneXus.Programs.briberio {
       public DateTime gxTpr_Datecreated
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -182,7 +182,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -195,7 +195,7 @@ namespace GeneXus.Programs.briberio {
       public string gxTpr_Usercreated
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -203,7 +203,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -216,7 +216,7 @@ namespace GeneXus.Programs.briberio {
       public DateTime gxTpr_Dateupdated
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -224,7 +224,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -237,7 +237,7 @@ namespace GeneXus.Programs.briberio {
       public string gxTpr_Userupdated
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -245,7 +245,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -258,7 +258,7 @@ namespace GeneXus.Programs.briberio {
       public GXExternalCollection<GeneXus.Programs.briberio.SdtGAMDescription> gxTpr_Descriptions
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -272,7 +272,7 @@ namespace GeneXus.Programs.briberio {
          }
 
          set {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }
@@ -293,7 +293,7 @@ namespace GeneXus.Programs.briberio {
       public object ExternalInstance
       {
          get {
-            if ( ( object ) ( BribeRio_GAMAuthenticationTypeTrusted_externalReference) == null )
+            if ( BribeRio_GAMAuthenticationTypeTrusted_externalReference == null )
             {
                BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
             }

@@ -381,7 +381,7 @@ namespace GeneXus.Programs.briberio {
             }
             // Hands out the live object rather than a copy, so changes made through it show up in
             // this wrapper's properties but are not recorded by SetDirty.
-            return (object)BribeRio_GAMRepositoryCreateNew_externalReference;
+            return BribeRio_GAMRepositoryCreateNew_externalReference;
          }
 
          set {
