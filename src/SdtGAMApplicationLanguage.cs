@@ -40,7 +40,7 @@ namespace GeneXus.Programs.briberio
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       public string tostring( )

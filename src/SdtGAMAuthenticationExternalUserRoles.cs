@@ -48,7 +48,7 @@ namespace GeneXus.Programs.briberio
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       #endregion Json

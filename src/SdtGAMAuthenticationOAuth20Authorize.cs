@@ -51,7 +51,7 @@ namespace GeneXus.Programs.briberio
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       /// <summary>

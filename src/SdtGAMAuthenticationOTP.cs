@@ -50,7 +50,7 @@ namespace GeneXus.Programs.briberio {
          {
             mapper = new Hashtable();
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       /// <summary>

@@ -55,7 +55,7 @@ namespace GeneXus.Programs.briberio {
             mapper = new Hashtable();
 
          }
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       /// <summary>

@@ -57,7 +57,7 @@ namespace GeneXus.Programs.briberio
          }
          // The mapper is only ever created empty, so every key misses and this returns null. No
          // JSON member name is renamed here.
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       #endregion

@@ -43,7 +43,7 @@ namespace GeneXus.Programs.briberio
 			}
 			// The map stays empty, so this always returns null and JSON property names are not
 			// renamed.
-			return (string)mapper[value]; ;
+			return (string)mapper[value];
 		}
 
 		public bool setuserinfoproperty( SdtGAMPropertySimple gxTp_Property ,

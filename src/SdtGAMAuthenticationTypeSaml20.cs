@@ -44,7 +44,7 @@ namespace GeneXus.Programs.briberio
 			{
 				mapper = new Hashtable();
 			}
-			return (string)mapper[value]; ;
+			return (string)mapper[value];
 		}
 
 		#region Non Primitive Parameters
@@ -173,10 +173,10 @@ namespace GeneXus.Programs.briberio
 			{
 				BribeRio_GAMAuthenticationTypeSaml20_externalReference = new GeneXus.Security.GAMAuthenticationTypeSaml20(context);
 			}
-			GXExternalCollection<SdtGAMError> returntobject = new GXExternalCollection<SdtGAMError> (context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs");;
+			GXExternalCollection<SdtGAMError> returntobject = new GXExternalCollection<SdtGAMError> (context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs");
 			System.Collections.Generic.List<GeneXus.Security.GAMError> externalParm3;
 			externalParm3 = ((GeneXus.Security.ExternalObjectBC<GeneXus.Security.API.SdtAuthenticationTypeSaml20SDT,string>)BribeRio_GAMAuthenticationTypeSaml20_externalReference).GetErrors();
-			returntobject.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm3));;
+			returntobject.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm3));
 			return returntobject ;
 		}
 
@@ -451,10 +451,10 @@ namespace GeneXus.Programs.briberio
 				{
 					BribeRio_GAMAuthenticationTypeSaml20_externalReference = new GeneXus.Security.GAMAuthenticationTypeSaml20(context);
 				}
-				GXExternalCollection<SdtGAMDescription> returntobject = new GXExternalCollection<SdtGAMDescription> (context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");;
+				GXExternalCollection<SdtGAMDescription> returntobject = new GXExternalCollection<SdtGAMDescription> (context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
 				System.Collections.Generic.List<GeneXus.Security.GAMDescription> externalParm4;
 				externalParm4 = BribeRio_GAMAuthenticationTypeSaml20_externalReference.Descriptions;
-				returntobject.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>),externalParm4));;
+				returntobject.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>),externalParm4));
 				return returntobject ;
 			}
 
@@ -467,7 +467,7 @@ namespace GeneXus.Programs.briberio
 				System.Collections.Generic.List<GeneXus.Security.GAMDescription> externalParm6;
 				// A null value throws when ExternalInstance is read. An empty collection clears
 				// the descriptions.
-				externalParm6 = (System.Collections.Generic.List<GeneXus.Security.GAMDescription>)(GeneXus.Utils.CollectionUtils.ConvertToExternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>),externalParmValue5.ExternalInstance));;
+				externalParm6 = (System.Collections.Generic.List<GeneXus.Security.GAMDescription>)(GeneXus.Utils.CollectionUtils.ConvertToExternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>),externalParmValue5.ExternalInstance));
 				BribeRio_GAMAuthenticationTypeSaml20_externalReference.Descriptions = externalParm6;
 				SetDirty("Descriptions");
 			}
@@ -485,10 +485,10 @@ namespace GeneXus.Programs.briberio
 				{
 					BribeRio_GAMAuthenticationTypeSaml20_externalReference = new GeneXus.Security.GAMAuthenticationTypeSaml20(context);
 				}
-				SdtGAMAuthenticationSaml20 returntobject = new SdtGAMAuthenticationSaml20(context);;
+				SdtGAMAuthenticationSaml20 returntobject = new SdtGAMAuthenticationSaml20(context);
 				GeneXus.Security.GAMAuthenticationSaml20 externalParm7;
 				externalParm7 = BribeRio_GAMAuthenticationTypeSaml20_externalReference.Saml20;
-				returntobject.ExternalInstance = externalParm7;;
+				returntobject.ExternalInstance = externalParm7;
 				return returntobject ;
 			}
 

@@ -46,7 +46,7 @@ namespace GeneXus.Programs.briberio
 			}
 			// Indexing a Hashtable with a missing key yields null rather than throwing, so an
 			// unmapped name casts to a null string.
-			return (string)mapper[value]; ;
+			return (string)mapper[value];
 		}
 
 		public String tostring()

@@ -43,7 +43,7 @@ namespace GeneXus.Programs.briberio {
          {
             mapper = new Hashtable();
          }
-         return (String)mapper[value]; ;
+         return (String)mapper[value];
       }
 
       /// <summary>

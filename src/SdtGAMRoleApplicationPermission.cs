@@ -45,7 +45,7 @@ namespace GeneXus.Programs.briberio {
          }
          // The Hashtable indexer returns null for a missing key, so any unmapped name yields null
          // rather than throwing.
-         return (string)mapper[value]; ;
+         return (string)mapper[value];
       }
 
       public string tostring( )
