@@ -49,9 +49,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
          }
-         string intValue = "" ;
-         intValue = BribeRio_GAMApplicationLanguage_externalReference.ToString();
-         return intValue ;
+         string returntostring = "" ;
+         returntostring = BribeRio_GAMApplicationLanguage_externalReference.ToString();
+         return returntostring ;
       }
 
       /// <summary>
@@ -64,9 +64,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
          }
-         string intValue = "" ;
-         intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtApplicationLanguageSDT>)BribeRio_GAMApplicationLanguage_externalReference).ToJsonString();
-         return intValue ;
+         string returntojsonstring = "" ;
+         returntojsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtApplicationLanguageSDT>)BribeRio_GAMApplicationLanguage_externalReference).ToJsonString();
+         return returntojsonstring ;
       }
 
       /// <summary>
@@ -78,9 +78,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMApplicationLanguage_externalReference = new GeneXus.Security.GAMApplicationLanguage(context);
          }
-         bool intValue = false ;
-         intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtApplicationLanguageSDT>)BribeRio_GAMApplicationLanguage_externalReference).FromJsonString(gxTp_Json);
-         return intValue ;
+         bool returnfromjsonstring = false ;
+         returnfromjsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtApplicationLanguageSDT>)BribeRio_GAMApplicationLanguage_externalReference).FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       /// <summary>

@@ -73,9 +73,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationApple_externalReference = new GeneXus.Security.GAMAuthenticationApple(context);
          }
-         bool sJSONString = false;
-         sJSONString = BribeRio_GAMAuthenticationApple_externalReference.FromJsonString(gxTp_Json);
-         return sJSONString ;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMAuthenticationApple_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       /// <summary>

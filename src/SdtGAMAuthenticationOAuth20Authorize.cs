@@ -95,9 +95,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMAuthenticationOAuth20Authorize_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20Authorize(context);
          }
-         bool returntrn = false;
-         returntrn = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOAuth20AuthorizeSDT>)BribeRio_GAMAuthenticationOAuth20Authorize_externalReference).FromJsonString(gxTp_Json);
-         return returntrn;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOAuth20AuthorizeSDT>)BribeRio_GAMAuthenticationOAuth20Authorize_externalReference).FromJsonString(gxTp_Json);
+         return returnfromjsonstring;
       }
 
       /// <summary>

@@ -58,9 +58,9 @@ namespace GeneXus.Programs.briberio
 			{
 				BribeRio_GAMAuthenticationOAuth20Token_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20Token(context);
 			}
-			string s = "";
-			s = BribeRio_GAMAuthenticationOAuth20Token_externalReference.ToString();
-			return s;
+			string returntostring = "";
+			returntostring = BribeRio_GAMAuthenticationOAuth20Token_externalReference.ToString();
+			return returntostring;
 		}
 
 		/// <summary>
@@ -73,9 +73,9 @@ namespace GeneXus.Programs.briberio
 			{
 				BribeRio_GAMAuthenticationOAuth20Token_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20Token(context);
 			}
-			string s = "";
-			s = BribeRio_GAMAuthenticationOAuth20Token_externalReference.ToJsonString();
-			return s;
+			string returntojsonstring = "";
+			returntojsonstring = BribeRio_GAMAuthenticationOAuth20Token_externalReference.ToJsonString();
+			return returntojsonstring;
 		}
 
 		/// <summary>
@@ -88,11 +88,11 @@ namespace GeneXus.Programs.briberio
 			{
 				BribeRio_GAMAuthenticationOAuth20Token_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20Token(context);
 			}
-			bool s = false;
+			bool returnfromjsonstring = false;
 			// A false result is passed straight to the caller. It is not turned into an exception
 			// or logged here.
-			s = BribeRio_GAMAuthenticationOAuth20Token_externalReference.FromJsonString(gxTp_Json);
-			return s;
+			returnfromjsonstring = BribeRio_GAMAuthenticationOAuth20Token_externalReference.FromJsonString(gxTp_Json);
+			return returnfromjsonstring;
 		}
 
 		public string gxTpr_Url

@@ -52,12 +52,12 @@ namespace GeneXus.Programs.briberio {
 				// assignment.
 				BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20UserInfo(context);
 			}
-			string intValue;
-			intValue = "";
+			string returntostring;
+			returntostring = "";
 			// Delegates to the wrapped object's ToString. The empty string set just before is
 			// always overwritten.
-			intValue = BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference.ToString();
-			return intValue ;
+			returntostring = BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference.ToString();
+			return returntostring ;
 		}
 
 		public string tojsonstring( )
@@ -66,13 +66,13 @@ namespace GeneXus.Programs.briberio {
 			{
 				BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20UserInfo(context);
 			}
-			string intValue;
-			intValue = "";
+			string returntojsonstring;
+			returntojsonstring = "";
 			// The cast requires the wrapped object to derive from ExternalObject of
 			// SdtAuthenticationOAuth20UserInfoSDT. If an object of another type is assigned
 			// through ExternalInstance, the cast throws InvalidCastException.
-			intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOAuth20UserInfoSDT>)BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference).ToJsonString();
-			return intValue ;
+			returntojsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOAuth20UserInfoSDT>)BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference).ToJsonString();
+			return returntojsonstring ;
 		}
 
 		public bool fromjsonstring( string gxTp_Json )
@@ -81,13 +81,13 @@ namespace GeneXus.Programs.briberio {
 			{
 				BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference = new GeneXus.Security.GAMAuthenticationOAuth20UserInfo(context);
 			}
-			bool intValue;
-			intValue = false;
+			bool returnfromjsonstring;
+			returnfromjsonstring = false;
 			// Returns whatever FromJsonString reports. The values it loads go straight into the
 			// wrapped object without SetDirty, so properties filled this way are not marked as
 			// changed.
-			intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOAuth20UserInfoSDT>)BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference).FromJsonString(gxTp_Json);
-			return intValue ;
+			returnfromjsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOAuth20UserInfoSDT>)BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference).FromJsonString(gxTp_Json);
+			return returnfromjsonstring ;
 		}
 
 		public string gxTpr_Url

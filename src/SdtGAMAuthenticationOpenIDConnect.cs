@@ -62,9 +62,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
          }
-         string intValue = "" ;
-         intValue = BribeRio_GAMAuthenticationOpenIDConnect_externalReference.ToString();
-         return intValue ;
+         string returntostring = "" ;
+         returntostring = BribeRio_GAMAuthenticationOpenIDConnect_externalReference.ToString();
+         return returntostring ;
       }
 
       /// <summary>
@@ -77,9 +77,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
          }
-         string intValue = "" ;
-         intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOpenIDConnectSDT>)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).ToJsonString();
-         return intValue ;
+         string returntojsonstring = "" ;
+         returntojsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOpenIDConnectSDT>)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).ToJsonString();
+         return returntojsonstring ;
       }
 
       /// <summary>
@@ -92,9 +92,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMAuthenticationOpenIDConnect_externalReference = new GeneXus.Security.GAMAuthenticationOpenIDConnect(context);
          }
-         bool intValue = false ;
-         intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOpenIDConnectSDT>)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).FromJsonString(gxTp_Json);
-         return intValue ;
+         bool returnfromjsonstring = false ;
+         returnfromjsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtAuthenticationOpenIDConnectSDT>)BribeRio_GAMAuthenticationOpenIDConnect_externalReference).FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       /// <summary>

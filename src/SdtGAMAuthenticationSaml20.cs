@@ -93,9 +93,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMAuthenticationSaml20_externalReference = new GeneXus.Security.GAMAuthenticationSaml20(context);
          }
-         bool sDump = false;
-         sDump = BribeRio_GAMAuthenticationSaml20_externalReference.FromJsonString(gxTp_Json);
-         return sDump ;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMAuthenticationSaml20_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       public string gxTpr_Identityproviderentityid

@@ -72,12 +72,12 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeApple_externalReference = new GeneXus.Security.GAMAuthenticationTypeApple(context);
          }
-         bool returnbool;
+         bool returngeneratenewclientsecret;
          System.Collections.Generic.List<GeneXus.Security.GAMError> externalParmErrors;
-         returnbool = BribeRio_GAMAuthenticationTypeApple_externalReference.GenerateNewClientSecret(gxTp_Name, out externalParmErrors );
+         returngeneratenewclientsecret = BribeRio_GAMAuthenticationTypeApple_externalReference.GenerateNewClientSecret(gxTp_Name, out externalParmErrors );
          // Converts the library's error list into the collection type generated code works with.
          gxTp_Errors.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMError>), externalParmErrors);
-         return returnbool ;
+         return returngeneratenewclientsecret ;
       }
 
       /// <summary>
@@ -131,9 +131,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeApple_externalReference = new GeneXus.Security.GAMAuthenticationTypeApple(context);
          }
-         bool returnbool;
-         returnbool = BribeRio_GAMAuthenticationTypeApple_externalReference.Success();
-         return returnbool ;
+         bool returnsuccess;
+         returnsuccess = BribeRio_GAMAuthenticationTypeApple_externalReference.Success();
+         return returnsuccess ;
       }
 
       public bool fail( )
@@ -142,9 +142,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeApple_externalReference = new GeneXus.Security.GAMAuthenticationTypeApple(context);
          }
-         bool returnbool;
-         returnbool = BribeRio_GAMAuthenticationTypeApple_externalReference.Fail();
-         return returnbool ;
+         bool returnfail;
+         returnfail = BribeRio_GAMAuthenticationTypeApple_externalReference.Fail();
+         return returnfail ;
       }
 
       /// <summary>

@@ -102,14 +102,13 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference = new GeneXus.Security.GAMAuthenticationTypeGAMRemoteRest(context);
          }
-         bool returntrue ;
-         returntrue = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.Success();
-         return returntrue ;
+         bool returnsuccess ;
+         returnsuccess = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.Success();
+         return returnsuccess ;
       }
 
       /// <summary>
-      /// The local is named returnfalse, but it returns whatever the wrapped object's Fail gives
-      /// back, which can be true.
+      /// Returns whatever the wrapped object's Fail gives back.
       /// </summary>
       public bool fail( )
       {
@@ -117,9 +116,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference = new GeneXus.Security.GAMAuthenticationTypeGAMRemoteRest(context);
          }
-         bool returnfalse ;
-         returnfalse = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.Fail();
-         return returnfalse ;
+         bool returnfail ;
+         returnfail = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.Fail();
+         return returnfail ;
       }
 
       /// <summary>
@@ -179,9 +178,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference = new GeneXus.Security.GAMAuthenticationTypeGAMRemoteRest(context);
          }
-         bool intValue;
-         intValue = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.FromJsonString(gxTp_Json);
-         return intValue ;
+         bool returnfromjsonstring;
+         returnfromjsonstring = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       public string gxTpr_Name

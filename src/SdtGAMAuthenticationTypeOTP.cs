@@ -69,7 +69,7 @@ namespace GeneXus.Programs.briberio
                            out GXExternalCollection<SdtGAMError> gxTp_Errors )
       {
          // Out parameters must be assigned before the method returns. These defaults are
-         // overwritten by the external call at line 66, so they matter only if that call throws.
+         // overwritten by the external call below, so they matter only if that call throws.
          gxTp_EmailSubject = "";
          gxTp_EmailBody = "";
          // The type name and assembly strings let the collection build SdtGAMError items by

@@ -80,9 +80,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationTypeTrusted_externalReference = new GeneXus.Security.GAMAuthenticationTypeTrusted(context);
          }
-         bool sDump = false;
-         sDump = BribeRio_GAMAuthenticationTypeTrusted_externalReference.FromJsonString(gxTp_Json);
-         return sDump;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMAuthenticationTypeTrusted_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring;
       }
 
       public string gxTpr_Name

@@ -75,9 +75,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationWeChat_externalReference = new GeneXus.Security.GAMAuthenticationWeChat(context);
          }
-         bool intValue;
-         intValue = BribeRio_GAMAuthenticationWeChat_externalReference.FromJsonString(gxTp_Json);
-         return intValue ;
+         bool returnfromjsonstring;
+         returnfromjsonstring = BribeRio_GAMAuthenticationWeChat_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       public string gxTpr_Clientid

@@ -71,9 +71,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMOauth20AccessToken_externalReference = new GeneXus.Security.GAMOauth20AccessToken(context);
          }
-         bool sJSONString = false;
-         sJSONString = BribeRio_GAMOauth20AccessToken_externalReference.FromJsonString(gxTp_Json);
-         return sJSONString ;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMOauth20AccessToken_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       public  string gxTpr_Access_token

@@ -60,9 +60,9 @@ namespace GeneXus.Programs.briberio
 	  public string tostring( )
 	  {
 		GAMOauth20UserInfo externalInstance = (GAMOauth20UserInfo)ExternalInstance;
-		string intValue = null;
-		intValue	= externalInstance.ToString();
-		return intValue ;
+		string returntostring = null;
+		returntostring	= externalInstance.ToString();
+		return returntostring ;
 	  }
 	  /// <summary>
 	  /// The JSON text is produced by the wrapped security object, not by this wrapper's own field
@@ -71,9 +71,9 @@ namespace GeneXus.Programs.briberio
 	  public string tojsonstring( )
 	  {
 		GAMOauth20UserInfo externalInstance = (GAMOauth20UserInfo)ExternalInstance;
-		string intValue = null;
-		intValue	= (string)(externalInstance.ToJsonString());
-		return intValue ;
+		string returntojsonstring = null;
+		returntojsonstring	= (string)(externalInstance.ToJsonString());
+		return returntojsonstring ;
 	  }
 	  /// <summary>
 	  /// The flag returned is whatever FromJsonString on the wrapped object reports; this method
@@ -82,9 +82,9 @@ namespace GeneXus.Programs.briberio
 	  public bool fromjsonstring( string gxTp_Json )
 	  {
 		GAMOauth20UserInfo externalInstance = (GAMOauth20UserInfo)ExternalInstance;
-		bool intValue = false;
-		intValue	= (bool)(externalInstance.FromJsonString(gxTp_Json));
-		return intValue ;
+		bool returnfromjsonstring = false;
+		returnfromjsonstring	= (bool)(externalInstance.FromJsonString(gxTp_Json));
+		return returnfromjsonstring ;
 	  }
 
 		public string gxTpr_Guid

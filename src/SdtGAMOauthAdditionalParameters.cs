@@ -78,9 +78,9 @@ namespace GeneXus.Programs.briberio
          {
             BribeRio_GAMOauthAdditionalParameters_externalReference = new GeneXus.Security.GAMOauthAdditionalParameters(context);
          }
-         bool sDump = false;
-         sDump = BribeRio_GAMOauthAdditionalParameters_externalReference.FromJsonString(gxTp_Json);
-         return sDump ;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMOauthAdditionalParameters_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       public string gxTpr_Clientid

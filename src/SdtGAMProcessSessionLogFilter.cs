@@ -49,16 +49,16 @@ namespace GeneXus.Programs.briberio
 	  public string tostring( )
 	  {
 		GAMProcessSessionLogFilter externalInstance = (GAMProcessSessionLogFilter)ExternalInstance;
-		string intValue = null;
-		intValue	= externalInstance.ToString();
-		return intValue ;
+		string returntostring = null;
+		returntostring	= externalInstance.ToString();
+		return returntostring ;
 	  }
 	  public string tojsonstring( )
 	  {
 		GAMProcessSessionLogFilter externalInstance = (GAMProcessSessionLogFilter)ExternalInstance;
-		string intValue = null;
-		intValue	= (string)(externalInstance.ToJsonString());
-		return intValue ;
+		string returntojsonstring = null;
+		returntojsonstring	= (string)(externalInstance.ToJsonString());
+		return returntojsonstring ;
 	  }
 	  /// <summary>
 	  /// The returned flag is the wrapped filter's own FromJsonString result.
@@ -66,9 +66,9 @@ namespace GeneXus.Programs.briberio
 	  public bool fromjsonstring( string gxTp_Json )
 	  {
 		GAMProcessSessionLogFilter externalInstance = (GAMProcessSessionLogFilter)ExternalInstance;
-		bool intValue = false;
-		intValue	= (bool)(externalInstance.FromJsonString(gxTp_Json));
-		return intValue ;
+		bool returnfromjsonstring = false;
+		returnfromjsonstring	= (bool)(externalInstance.FromJsonString(gxTp_Json));
+		return returnfromjsonstring ;
 	  }
 
 		public int gxTpr_Repositoryid

@@ -56,9 +56,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMRepositoryCreateNew_externalReference = new GeneXus.Security.GAMRepositoryCreateNew(context);
          }
-         String intValue = "";
-         intValue = BribeRio_GAMRepositoryCreateNew_externalReference.ToString();
-         return intValue ;
+         String returntostring = "";
+         returntostring = BribeRio_GAMRepositoryCreateNew_externalReference.ToString();
+         return returntostring ;
       }
 
       public String tojsonstring( )
@@ -67,12 +67,12 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMRepositoryCreateNew_externalReference = new GeneXus.Security.GAMRepositoryCreateNew(context);
          }
-         String intValue = "";
+         String returntojsonstring = "";
          // The cast relies on GAMRepositoryCreateNew deriving from ExternalObject of
          // SdtRepositoryCreateNewSDT. If it did not, this would throw InvalidCastException instead
          // of returning text.
-         intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtRepositoryCreateNewSDT>) BribeRio_GAMRepositoryCreateNew_externalReference).ToJsonString();
-         return intValue ;
+         returntojsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtRepositoryCreateNewSDT>) BribeRio_GAMRepositoryCreateNew_externalReference).ToJsonString();
+         return returntojsonstring ;
       }
 
       public bool fromjsonstring( string gxTp_Json )
@@ -81,11 +81,11 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMRepositoryCreateNew_externalReference = new GeneXus.Security.GAMRepositoryCreateNew(context);
          }
-         bool intValue = false;
+         bool returnfromjsonstring = false;
          // Passes back the library's own success flag. The values are loaded into the existing
          // object, which is created empty first if needed, rather than into a new instance.
-         intValue = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtRepositoryCreateNewSDT>) BribeRio_GAMRepositoryCreateNew_externalReference).FromJsonString(gxTp_Json);
-         return intValue ;
+         returnfromjsonstring = ((GeneXus.Security.ExternalObject<GeneXus.Security.API.SdtRepositoryCreateNewSDT>) BribeRio_GAMRepositoryCreateNew_externalReference).FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       /// <summary>

@@ -56,9 +56,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMRoleApplicationPermission_externalReference = new GeneXus.Security.GAMRoleApplicationPermission(context);
          }
-         string benchString ;
-         benchString = BribeRio_GAMRoleApplicationPermission_externalReference.ToString();
-         return  benchString ;
+         string returntostring ;
+         returntostring = BribeRio_GAMRoleApplicationPermission_externalReference.ToString();
+         return  returntostring ;
       }
 
       public string tojsonstring( )
@@ -67,9 +67,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMRoleApplicationPermission_externalReference = new GeneXus.Security.GAMRoleApplicationPermission(context);
          }
-         string benchString ;
-         benchString = BribeRio_GAMRoleApplicationPermission_externalReference.ToJsonString();
-         return  benchString ;
+         string returntojsonstring ;
+         returntojsonstring = BribeRio_GAMRoleApplicationPermission_externalReference.ToJsonString();
+         return  returntojsonstring ;
       }
 
       /// <summary>
@@ -82,9 +82,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMRoleApplicationPermission_externalReference = new GeneXus.Security.GAMRoleApplicationPermission(context);
          }
-         bool benchBoo ;
-         benchBoo = BribeRio_GAMRoleApplicationPermission_externalReference.FromJsonString(gxTp_Json);
-         return  benchBoo ;
+         bool returnfromjsonstring ;
+         returnfromjsonstring = BribeRio_GAMRoleApplicationPermission_externalReference.FromJsonString(gxTp_Json);
+         return  returnfromjsonstring ;
       }
 
       public  long gxTpr_Roleid

@@ -77,9 +77,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMSTSAuthorizationToken_externalReference = new GeneXus.Security.GAMSTSAuthorizationToken(context);
          }
-         bool sJSONString = false;
-         sJSONString = BribeRio_GAMSTSAuthorizationToken_externalReference.FromJsonString(gxTp_Json);
-         return sJSONString ;
+         bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMSTSAuthorizationToken_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring ;
       }
 
       public  string gxTpr_Access_token

@@ -77,9 +77,9 @@ namespace GeneXus.Programs.briberio {
 		   {
             BribeRio_GAMSessionLogCheckPermissionFail_externalReference = new GeneXus.Security.GAMSessionLogCheckPermissionFail(context);
 			}
-			bool stringValue = false;
-         stringValue = BribeRio_GAMSessionLogCheckPermissionFail_externalReference.FromJsonString(gxTp_Json);
-         return stringValue;
+			bool returnfromjsonstring = false;
+         returnfromjsonstring = BribeRio_GAMSessionLogCheckPermissionFail_externalReference.FromJsonString(gxTp_Json);
+         return returnfromjsonstring;
 		}
 
       public string gxTpr_Repositoryguid
