@@ -647,7 +647,7 @@ namespace GeneXus.Programs.briberio {
 				// never return the same reference, so keep one returned instance when editing
 				// several items.
 				GXExternalCollection<SdtGAMPropertySimple> externalParam19 = new GXExternalCollection<SdtGAMPropertySimple>( context, "GeneXus.Programs.briberio.SdtGAMPropertySimple", "GeneXus.Programs");
-				externalParam19.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof(System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple>), BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference.ResponseUserProperties) ;
+				externalParam19.ExternalInstance = CollectionUtils.ConvertToInternal( typeof(System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple>), BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference.ResponseUserProperties) ;
 				return externalParam19;
 			}
 			set {

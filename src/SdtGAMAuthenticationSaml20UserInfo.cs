@@ -388,7 +388,7 @@ namespace GeneXus.Programs.briberio
 				System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple> intValue = BribeRio_GAMAuthenticationSaml20UserInfo_externalReference.ResponseUserProperties;
 				// Convert the list into the internal item type so the generated code sees
 				// SdtGAMPropertySimple elements.
-				value.ExternalInstance  = (System.Collections.IList) (GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple>), intValue));
+				value.ExternalInstance  = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple>), intValue);
 				return value ;
 			}
 

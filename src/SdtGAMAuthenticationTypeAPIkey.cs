@@ -148,7 +148,7 @@ namespace GeneXus.Programs.briberio {
          // They must match the real class and namespace.
          GXExternalCollection<SdtGAMError> geterrors = new GXExternalCollection<SdtGAMError>( context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs");
          List<GeneXus.Security.GAMError> gxTp_obj = BribeRio_GAMAuthenticationTypeAPIkey_externalReference.GetErrors();
-         geterrors.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(List<GeneXus.Security.GAMError>), gxTp_obj);
+         geterrors.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(List<GeneXus.Security.GAMError>), gxTp_obj);
          return geterrors ;
       }
 
@@ -463,7 +463,7 @@ namespace GeneXus.Programs.briberio {
             intValue = new GXExternalCollection<SdtGAMDescription>( context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
             List<GeneXus.Security.GAMDescription> gxTp_obj ;
             gxTp_obj = BribeRio_GAMAuthenticationTypeAPIkey_externalReference.Descriptions;
-            intValue.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(List<GeneXus.Security.GAMDescription>), gxTp_obj);
+            intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(List<GeneXus.Security.GAMDescription>), gxTp_obj);
             return intValue ;
          }
 

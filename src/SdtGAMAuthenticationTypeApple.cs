@@ -76,7 +76,7 @@ namespace GeneXus.Programs.briberio {
          System.Collections.Generic.List<GeneXus.Security.GAMError> externalParmErrors;
          returngeneratenewclientsecret = BribeRio_GAMAuthenticationTypeApple_externalReference.GenerateNewClientSecret(gxTp_Name, out externalParmErrors );
          // Converts the library's error list into the collection type generated code works with.
-         gxTp_Errors.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMError>), externalParmErrors);
+         gxTp_Errors.ExternalInstance = CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMError>), externalParmErrors);
          return returngeneratenewclientsecret ;
       }
 
@@ -160,7 +160,7 @@ namespace GeneXus.Programs.briberio {
          externalParm0 = new GXExternalCollection<SdtGAMError>( context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs") ;
          System.Collections.Generic.List<GeneXus.Security.GAMError> externalParm1;
          externalParm1 = BribeRio_GAMAuthenticationTypeApple_externalReference.GetErrors();
-         externalParm0.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMError>), externalParm1);
+         externalParm0.ExternalInstance = CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMError>), externalParm1);
          return externalParm0 ;
       }
 
@@ -437,7 +437,7 @@ namespace GeneXus.Programs.briberio {
             externalParm2 = new GXExternalCollection<SdtGAMDescription>( context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs") ;
             System.Collections.Generic.List<GeneXus.Security.GAMDescription> externalParm3;
             externalParm3 = BribeRio_GAMAuthenticationTypeApple_externalReference.Descriptions;
-            externalParm2.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMDescription>), externalParm3);
+            externalParm2.ExternalInstance = CollectionUtils.ConvertToInternal(typeof( System.Collections.Generic.List<GeneXus.Security.GAMDescription>), externalParm3);
             return externalParm2 ;
          }
 

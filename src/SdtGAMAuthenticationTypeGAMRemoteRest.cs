@@ -137,9 +137,8 @@ namespace GeneXus.Programs.briberio {
          intValue = new GXExternalCollection<Programs.briberio.SdtGAMError>( context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs");
          System.Collections.Generic.List<Security.GAMError> externalValue ;
          externalValue = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.GetErrors();
-         // Converts the library's list of GAMError into wrapper items. The as cast yields null if
-         // the conversion result is not an IList.
-         intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Security.GAMError>), externalValue) as System.Collections.IList;
+         // Converts the library's list of GAMError into wrapper items.
+         intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Security.GAMError>), externalValue);
          return intValue ;
       }
 
@@ -508,7 +507,7 @@ namespace GeneXus.Programs.briberio {
             intValue = new GXExternalCollection<Programs.briberio.SdtGAMDescription>( context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
             System.Collections.Generic.List<Security.GAMDescription> externalValue ;
             externalValue = BribeRio_GAMAuthenticationTypeGAMRemoteRest_externalReference.Descriptions;
-            intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Security.GAMDescription>), externalValue) as System.Collections.IList;
+            intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<Security.GAMDescription>), externalValue);
             return intValue ;
          }
 

@@ -64,7 +64,7 @@ namespace GeneXus.Programs.briberio
 			value = BribeRio_GAMAuthenticationTypeOauth20_externalReference.SetUserInfoProperty(intgxTp_Property, out intgxTp_Errors);
 			// Converts the library's error list into the wrapper element type so callers read
 			// SdtGAMError items.
-			gxTp_Errors.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), intgxTp_Errors);
+			gxTp_Errors.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), intgxTp_Errors);
 			return value ;
 		}
 
@@ -79,7 +79,7 @@ namespace GeneXus.Programs.briberio
 			bool value = false;
 			System.Collections.Generic.List<GeneXus.Security.GAMError> intgxTp_Errors;
 			value = BribeRio_GAMAuthenticationTypeOauth20_externalReference.RemoveUserInfoProperty(gxTp_PropertyId, out intgxTp_Errors);
-			gxTp_Errors.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), intgxTp_Errors);
+			gxTp_Errors.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), intgxTp_Errors);
 			return value ;
 		}
 
@@ -155,7 +155,7 @@ namespace GeneXus.Programs.briberio
 			GXExternalCollection<SdtGAMError> value = new GXExternalCollection<SdtGAMError>( context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs");
 			System.Collections.Generic.List<GeneXus.Security.GAMError> intValue;
 			intValue = BribeRio_GAMAuthenticationTypeOauth20_externalReference.GetErrors();
-			value.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), intValue);
+			value.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), intValue);
 			return value ;
 		}
 
@@ -426,7 +426,7 @@ namespace GeneXus.Programs.briberio
 				GXExternalCollection<SdtGAMDescription> value = new GXExternalCollection<SdtGAMDescription>( context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
 				System.Collections.Generic.List<GeneXus.Security.GAMDescription> intValue;
 				intValue = BribeRio_GAMAuthenticationTypeOauth20_externalReference.Descriptions;
-				value.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>), intValue);
+				value.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>), intValue);
 				return value ;
 			}
 			set {

@@ -71,7 +71,7 @@ namespace GeneXus.Programs.briberio
 			// The library's error list is converted into the application's collection type, so
 			// later changes to the returned collection do not go through the library's list
 			// directly.
-			gxTp_Errors.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm1));
+			gxTp_Errors.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm1);
 			return returntobject ;
 		}
 
@@ -91,7 +91,7 @@ namespace GeneXus.Programs.briberio
 			System.Collections.Generic.List<GeneXus.Security.GAMError> externalParm2;
 			returntobject = BribeRio_GAMAuthenticationTypeSaml20_externalReference.RemoveUserInfoProperty(gxTp_PropertyId, out externalParm2);
 
-			gxTp_Errors.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm2));
+			gxTp_Errors.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm2);
 			return returntobject ;
 		}
 
@@ -176,7 +176,7 @@ namespace GeneXus.Programs.briberio
 			GXExternalCollection<SdtGAMError> returntobject = new GXExternalCollection<SdtGAMError> (context, "GeneXus.Programs.briberio.SdtGAMError", "GeneXus.Programs");
 			System.Collections.Generic.List<GeneXus.Security.GAMError> externalParm3;
 			externalParm3 = ((GeneXus.Security.ExternalObjectBC<GeneXus.Security.API.SdtAuthenticationTypeSaml20SDT,string>)BribeRio_GAMAuthenticationTypeSaml20_externalReference).GetErrors();
-			returntobject.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm3));
+			returntobject.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>),externalParm3);
 			return returntobject ;
 		}
 
@@ -454,7 +454,7 @@ namespace GeneXus.Programs.briberio
 				GXExternalCollection<SdtGAMDescription> returntobject = new GXExternalCollection<SdtGAMDescription> (context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
 				System.Collections.Generic.List<GeneXus.Security.GAMDescription> externalParm4;
 				externalParm4 = BribeRio_GAMAuthenticationTypeSaml20_externalReference.Descriptions;
-				returntobject.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>),externalParm4));
+				returntobject.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>),externalParm4);
 				return returntobject ;
 			}
 

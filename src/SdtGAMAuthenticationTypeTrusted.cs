@@ -267,7 +267,7 @@ namespace GeneXus.Programs.briberio {
             // Descriptions list through CollectionUtils.ConvertToInternal.
             GXExternalCollection<GeneXus.Programs.briberio.SdtGAMDescription> intValue = new GXExternalCollection<GeneXus.Programs.briberio.SdtGAMDescription>(context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
             System.Collections.Generic.List<GeneXus.Security.GAMDescription> externalCollection = BribeRio_GAMAuthenticationTypeTrusted_externalReference.Descriptions;
-            intValue.ExternalInstance = (System.Collections.IList) CollectionUtils.ConvertToInternal( typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>), externalCollection);
+            intValue.ExternalInstance = CollectionUtils.ConvertToInternal( typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>), externalCollection);
             return intValue ;
          }
 

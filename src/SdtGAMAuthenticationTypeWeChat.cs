@@ -123,7 +123,7 @@ namespace GeneXus.Programs.briberio {
          System.Collections.Generic.List<GeneXus.Security.GAMError> lclErrors;
          lclErrors = BribeRio_GAMAuthenticationTypeWeChat_externalReference.GetErrors();
          // The library's error list is converted into GeneXus SdtGAMError items here.
-         colErrors.ExternalInstance= (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), lclErrors);
+         colErrors.ExternalInstance= CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), lclErrors);
          return colErrors;
       }
 
@@ -391,7 +391,7 @@ namespace GeneXus.Programs.briberio {
 				// Like geterrors, this builds a new collection on every read.
 				GeneXus.Utils.GXExternalCollection<SdtGAMDescription> intValue = new GeneXus.Utils.GXExternalCollection<SdtGAMDescription>(context, "GeneXus.Programs.briberio.SdtGAMDescription", "GeneXus.Programs");
 				List<GeneXus.Security.GAMDescription> value = BribeRio_GAMAuthenticationTypeWeChat_externalReference.Descriptions;
-				intValue.ExternalInstance= (System.Collections.IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>), value);
+				intValue.ExternalInstance= CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMDescription>), value);
 				return intValue;
 			}
 			set {

@@ -58,7 +58,7 @@ namespace GeneXus.Programs.briberio
 			returnvalidemailsyntax = BribeRio_GAMHelper_externalReference.ValidEmailSyntax(gxTp_UserEmail, out ExternalListerrors);
 			// The library's error list becomes the collection's backing store, so the caller sees
 			// the library's errors in their original order.
-			gxTp_Errors.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), ExternalListerrors) as System.Collections.IList;
+			gxTp_Errors.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMError>), ExternalListerrors);
 			return returnvalidemailsyntax;
 		}
 

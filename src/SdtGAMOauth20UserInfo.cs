@@ -348,7 +348,7 @@ namespace GeneXus.Programs.briberio
 				var externalInstanceValue = externalInstance.attributes;
 				// The list is converted into the runtime's SdtGAMUserAttribute form, so elements
 				// are typed as the wrapper class.
-				intValue.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMUserAttribute>), externalInstanceValue));
+				intValue.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMUserAttribute>), externalInstanceValue);
 				return intValue;
 			}
 			// A null value throws NullReferenceException, because its ExternalInstance is read
@@ -374,7 +374,7 @@ namespace GeneXus.Programs.briberio
 				GAMOauth20UserInfo externalInstance = (GAMOauth20UserInfo)ExternalInstance;
 				GxSimpleCollection<string> intValue = new GxSimpleCollection<string>();
 				var externalInstanceValue = externalInstance.roles;
-				intValue.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<string>), externalInstanceValue));
+				intValue.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<string>), externalInstanceValue);
 				return intValue;
 			}
 			set { 
@@ -398,7 +398,7 @@ namespace GeneXus.Programs.briberio
 				GAMOauth20UserInfo externalInstance = (GAMOauth20UserInfo)ExternalInstance;
 				GXExternalCollection<SdtGAMProperty> intValue = new GXExternalCollection<SdtGAMProperty>(context, "GeneXus.Programs.briberio.SdtGAMProperty", "GeneXus.Programs");
 				var externalInstanceValue = externalInstance.initial_properties;
-				intValue.ExternalInstance = (System.Collections.IList)(GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMProperty>), externalInstanceValue));
+				intValue.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMProperty>), externalInstanceValue);
 				return intValue;
 			}
 			set { 

@@ -273,7 +273,7 @@ namespace GeneXus.Programs.briberio
 				System.Collections.Generic.List<string> externalParm0 = BribeRio_GAMOpenIDConnectConfiguration_externalReference.Roles;
 				// Whether later edits to the returned collection reach the library depends on
 				// ConvertToInternal; assign Roles again to be sure the change is stored.
-				intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<string>), externalParm0) as System.Collections.IList;
+				intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<string>), externalParm0);
 				return intValue ;
 			}
 			set

@@ -315,7 +315,7 @@ namespace GeneXus.Programs.briberio {
 			 // Properties list. Two reads never return the same wrapper object.
 			 GXExternalCollection<SdtGAMProperty> intValue = new GXExternalCollection<SdtGAMProperty>( context, "GeneXus.Programs.briberio.SdtGAMProperty", "GeneXus.Programs");
 			 System.Collections.Generic.List<GeneXus.Security.GAMProperty>  externalValue = BribeRio_GAMRoleApplicationPermission_externalReference.Properties;
-			 intValue.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMProperty>), externalValue);
+			 intValue.ExternalInstance = CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMProperty>), externalValue);
 			 return intValue ;
 		 }
 		 set { 

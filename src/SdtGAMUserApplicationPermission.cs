@@ -336,7 +336,7 @@ namespace GeneXus.Programs.briberio
             GXExternalCollection<SdtGAMProperty> externalCollection = new GXExternalCollection<SdtGAMProperty>( context, "GeneXus.Programs.briberio.SdtGAMProperty", "GeneXus.Programs") ;
 
             System.Collections.Generic.List<GeneXus.Security.GAMProperty> value = BribeRio_GAMUserApplicationPermission_externalReference.Properties;
-            externalCollection.ExternalInstance = (IList)GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMProperty>), value);
+            externalCollection.ExternalInstance = GeneXus.Utils.CollectionUtils.ConvertToInternal(typeof(System.Collections.Generic.List<GeneXus.Security.GAMProperty>), value);
             return externalCollection;
          }
          // Passing null throws a NullReferenceException when ExternalInstance is read. The wrapped
