@@ -646,9 +646,9 @@ namespace GeneXus.Programs.briberio {
 				// Each read builds a new collection wrapper around a converted list. Two reads
 				// never return the same reference, so keep one returned instance when editing
 				// several items.
-				GXExternalCollection<SdtGAMPropertySimple> externalParam19 = new GXExternalCollection<SdtGAMPropertySimple>( context, "GeneXus.Programs.briberio.SdtGAMPropertySimple", "GeneXus.Programs");
-				externalParam19.ExternalInstance = CollectionUtils.ConvertToInternal( typeof(System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple>), BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference.ResponseUserProperties) ;
-				return externalParam19;
+				GXExternalCollection<SdtGAMPropertySimple> intValue = new GXExternalCollection<SdtGAMPropertySimple>( context, "GeneXus.Programs.briberio.SdtGAMPropertySimple", "GeneXus.Programs");
+				intValue.ExternalInstance = CollectionUtils.ConvertToInternal( typeof(System.Collections.Generic.List<GeneXus.Security.GAMPropertySimple>), BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference.ResponseUserProperties) ;
+				return intValue;
 			}
 			set {
 				if (BribeRio_GAMAuthenticationOAuth20UserInfo_externalReference == null)
