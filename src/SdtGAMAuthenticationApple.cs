@@ -47,9 +47,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMAuthenticationApple_externalReference = new GeneXus.Security.GAMAuthenticationApple(context);
          }
-         string sJSONString = "";
-         sJSONString = BribeRio_GAMAuthenticationApple_externalReference.ToString();
-         return sJSONString ;
+         string returntostring = "";
+         returntostring = BribeRio_GAMAuthenticationApple_externalReference.ToString();
+         return returntostring ;
       }
 
       public  string tojsonstring( )

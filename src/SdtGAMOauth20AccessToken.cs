@@ -46,9 +46,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMOauth20AccessToken_externalReference = new GeneXus.Security.GAMOauth20AccessToken(context);
          }
-         string sJSONString = "";
-         sJSONString = BribeRio_GAMOauth20AccessToken_externalReference.ToString();
-         return sJSONString ;
+         string returntostring = "";
+         returntostring = BribeRio_GAMOauth20AccessToken_externalReference.ToString();
+         return returntostring ;
       }
 
       public  string tojsonstring( )

@@ -51,9 +51,9 @@ namespace GeneXus.Programs.briberio {
          {
             BribeRio_GAMSTSAuthorizationToken_externalReference = new GeneXus.Security.GAMSTSAuthorizationToken(context);
          }
-         string sJSONString = "";
-         sJSONString = BribeRio_GAMSTSAuthorizationToken_externalReference.ToString();
-         return sJSONString ;
+         string returntostring = "";
+         returntostring = BribeRio_GAMSTSAuthorizationToken_externalReference.ToString();
+         return returntostring ;
       }
 
       public  string tojsonstring( )
